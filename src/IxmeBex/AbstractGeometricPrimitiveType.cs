@@ -1,0 +1,11 @@
+namespace JalvoZa.IxmeBex {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractSurfaceType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PointType))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public abstract class AbstractGeometricPrimitiveType : AbstractGeometryType {
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalvoZa.IxmeBex {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class AbstractSurfaceType : AbstractGeometricPrimitiveType {
+    }
+}

@@ -1,0 +1,14 @@
+namespace JalvoZa.IxmeBex {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class DirectPositionType {
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI", AttributeName="srsName")]
+        public string SrsName;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="positiveInteger", AttributeName="srsDimension")]
+        public string SrsDimension;
+    }
+}

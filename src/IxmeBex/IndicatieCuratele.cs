@@ -1,0 +1,10 @@
+namespace JalvoZa.IxmeBex {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.egem.nl/StUF/sector/bg/0310")]
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    public enum IndicatieCuratele {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+    }
+}

@@ -1,0 +1,77 @@
+namespace JalvoZa.IxmeBex {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="WOZKOZ-basis", Namespace="http://www.egem.nl/StUF/sector/bg/0310")]
+    public class WOZKOZbasis {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="gerelateerde", IsNullable=true, Order=0)]
+        public KOZbasis Gerelateerde;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="toegekendeOppervlakte", IsNullable=true, Order=1)]
+        public Maateenheid112nege ToegekendeOppervlakte;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="meegetaxeerdeOppervlakte", IsNullable=true, Order=2)]
+        public Maateenheid11e MeegetaxeerdeOppervlakte;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="inOnderzoek", IsNullable=true, Order=3)]
+        public StatusMetagegevenNoValue InOnderzoek;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="tijdvakRelatie", Namespace="http://www.egem.nl/StUF/StUF0301", Order=4)]
+        public TijdvakRelatie TijdvakRelatie;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="tijdvakGeldigheid", Namespace="http://www.egem.nl/StUF/StUF0301", Order=5)]
+        public TijdvakGeldigheid TijdvakGeldigheid;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="tijdstipRegistratie", Namespace="http://www.egem.nl/StUF/StUF0301", IsNullable=true, Order=6)]
+        public Tijdstipe TijdstipRegistratie;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(ElementName="extraElementen", Namespace="http://www.egem.nl/StUF/StUF0301", Order=7)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("extraElement")]
+        public System.Collections.Generic.List<ExtraElementenExtraElement> ExtraElementen;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("historieMaterieel", Order=8)]
+        public System.Collections.Generic.List<WOZKOZbasis> HistorieMaterieel;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="historieFormeel", Order=9)]
+        public WOZKOZbasis HistorieFormeel;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="historieFormeelRelatie", Order=10)]
+        public WOZKOZbasis HistorieFormeelRelatie;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="entiteittype", Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301")]
+        public string Entiteittype;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="aantalVoorkomens", Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", DataType="nonNegativeInteger")]
+        public string AantalVoorkomens;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="aardAantal", Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301")]
+        public AardAantal AardAantal;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AardAantalSpecified;
+        /// <remarks/>
+        public WOZKOZbasis() {
+            this.Entiteittype = "WOZKOZ";
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Xml.Serialization;
+namespace JalvoZa.ZalvoVel_20140318
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="AOA-kerngegevens", Namespace="http://www.egem.nl/StUF/sector/bg/0310")]
+    public partial class AOAkerngegevens : AOAbasis {
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace JalvoZa.ZalvoVel_20140318 {
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.egem.nl/StUF/sector/bg/0310", TypeName="AVR-tabel")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Serializable()]
+public class AVRtabel {
+    
+    private AardZakelijkRechte aardField;
+    private Omschrijving200e omschrijvingField;
+    private System.Collections.Generic.List<ExtraElementenExtraElement> extraElementenField;
+    private string entiteittypeField;
+    private OEHMDWVRAbasisScope scopeField;
+    private bool scopeFieldSpecified;
+    private Verwerkingssoort verwerkingssoortField;
+    private bool verwerkingssoortFieldSpecified;
+    
+    public AVRtabel() {
+        this.entiteittypeField = "AVR";
+    }
+
+    [XmlElement(IsNullable=true, ElementName="aard")]
+    public AardZakelijkRechte Aard
+    {
+        get
+        {
+            return this.aardField;
+        }
+        set
+        {
+            this.aardField = value;
+        }
+    }
+
+    [XmlElement(IsNullable=true, ElementName="omschrijving")]
+    public Omschrijving200e Omschrijving
+    {
+        get
+        {
+            return this.omschrijvingField;
+        }
+        set
+        {
+            this.omschrijvingField = value;
+        }
+    }
+
+    [XmlArray(Namespace="http://www.egem.nl/StUF/StUF0301", ElementName="extraElementen")]
+    [XmlArrayItem("extraElement")]
+    public System.Collections.Generic.List<ExtraElementenExtraElement> ExtraElementen
+    {
+        get
+        {
+            return this.extraElementenField;
+        }
+        set
+        {
+            this.extraElementenField = value;
+        }
+    }
+
+    [XmlAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="entiteittype")]
+    public string Entiteittype
+    {
+        get
+        {
+            return this.entiteittypeField;
+        }
+        set
+        {
+            this.entiteittypeField = value;
+        }
+    }
+
+    [XmlAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="scope")]
+    public OEHMDWVRAbasisScope Scope
+    {
+        get
+        {
+            return this.scopeField;
+        }
+        set
+        {
+            this.scopeField = value;
+            this.ScopeSpecified = true;
+        }
+    }
+
+    [XmlIgnore]
+    public bool ScopeSpecified
+    {
+        get
+        {
+            return this.scopeFieldSpecified;
+        }
+        set
+        {
+            this.scopeFieldSpecified = value;
+        }
+    }
+
+    [XmlAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="verwerkingssoort")]
+    public Verwerkingssoort Verwerkingssoort
+    {
+        get
+        {
+            return this.verwerkingssoortField;
+        }
+        set
+        {
+            this.verwerkingssoortField = value;
+            this.VerwerkingssoortSpecified = true;
+        }
+    }
+
+    [XmlIgnore]
+    public bool VerwerkingssoortSpecified
+    {
+        get
+        {
+            return this.verwerkingssoortFieldSpecified;
+        }
+        set
+        {
+            this.verwerkingssoortFieldSpecified = value;
+        }
+    }
+}
+}

@@ -1,0 +1,31 @@
+namespace JalvoZa.ZalvoVel_20140318 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.egem.nl/StUF/sector/bg/0310")]
+    public enum IndicatieGezag {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        
+        /// <remarks/>
+        D,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1D")]
+        Item1D,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2D")]
+        Item2D,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("12")]
+        Item12,
+    }
+}

@@ -1,0 +1,14 @@
+namespace JalvoZa.ZalvoVel_20140318 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.egem.nl/StUF/StUF0301")]
+    public enum IndicatorOvername {
+        
+        /// <remarks/>
+        I,
+        
+        /// <remarks/>
+        V,
+    }
+}

@@ -1,0 +1,20 @@
+namespace JalvoZa.ZalvoVel_20140318 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml", IncludeInSchema=false)]
+    public enum ItemsChoiceType10 {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("decimalMinutes")]
+        DecimalMinutes,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("minutes")]
+        Minutes,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("seconds")]
+        Seconds,
+    }
+}

@@ -1,0 +1,29 @@
+namespace JalvoZa.ZalvoVel_20140318 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml", IncludeInSchema=false)]
+    public enum ItemsChoiceType12 {
+        
+        /// <remarks/>
+        BooleanList,
+        
+        /// <remarks/>
+        CategoryList,
+        
+        /// <remarks/>
+        CountList,
+        
+        /// <remarks/>
+        DataBlock,
+        
+        /// <remarks/>
+        File,
+        
+        /// <remarks/>
+        QuantityList,
+        
+        /// <remarks/>
+        ValueArray,
+    }
+}

@@ -1,0 +1,20 @@
+namespace JalvoZa.ZalvoVel_20140318 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml")]
+    public enum KnotTypesType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("uniform")]
+        Uniform,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("quasiUniform")]
+        QuasiUniform,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("piecewiseBezier")]
+        PiecewiseBezier,
+    }
+}

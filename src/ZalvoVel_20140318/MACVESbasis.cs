@@ -1,0 +1,174 @@
+namespace JalvoZa.ZalvoVel_20140318 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="MACVES-basis", Namespace="http://www.egem.nl/StUF/sector/bg/0310")]
+    public class MACVESbasis {
+        
+        private VESbasis gerelateerdeField;
+        
+        private StatusMetagegevenNoValue inOnderzoekField;
+        
+        private TijdvakRelatie tijdvakRelatieField;
+        
+        private TijdvakGeldigheid tijdvakGeldigheidField;
+        
+        private Tijdstipe tijdstipRegistratieField;
+        
+        private System.Collections.Generic.List<ExtraElementenExtraElement> extraElementenField;
+        
+        private System.Collections.Generic.List<MACVESbasis> historieMaterieelField;
+        
+        private MACVESbasis historieFormeelField;
+        
+        private MACVESbasis historieFormeelRelatieField;
+        
+        private string entiteittypeField;
+        
+        private string aantalVoorkomensField;
+        
+        private AardAantal aardAantalField;
+        
+        private bool aardAantalFieldSpecified;
+        
+        public MACVESbasis() {
+            this.entiteittypeField = "MACVES";
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, ElementName="gerelateerde")]
+        public VESbasis Gerelateerde {
+            get {
+                return this.gerelateerdeField;
+            }
+            set {
+                this.gerelateerdeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, ElementName="inOnderzoek")]
+        public StatusMetagegevenNoValue InOnderzoek {
+            get {
+                return this.inOnderzoekField;
+            }
+            set {
+                this.inOnderzoekField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.egem.nl/StUF/StUF0301", ElementName="tijdvakRelatie")]
+        public TijdvakRelatie TijdvakRelatie {
+            get {
+                return this.tijdvakRelatieField;
+            }
+            set {
+                this.tijdvakRelatieField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.egem.nl/StUF/StUF0301", ElementName="tijdvakGeldigheid")]
+        public TijdvakGeldigheid TijdvakGeldigheid {
+            get {
+                return this.tijdvakGeldigheidField;
+            }
+            set {
+                this.tijdvakGeldigheidField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.egem.nl/StUF/StUF0301", IsNullable=true, ElementName="tijdstipRegistratie")]
+        public Tijdstipe TijdstipRegistratie {
+            get {
+                return this.tijdstipRegistratieField;
+            }
+            set {
+                this.tijdstipRegistratieField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.egem.nl/StUF/StUF0301", ElementName="extraElementen")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("extraElement")]
+        public System.Collections.Generic.List<ExtraElementenExtraElement> ExtraElementen {
+            get {
+                return this.extraElementenField;
+            }
+            set {
+                this.extraElementenField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("historieMaterieel")]
+        public System.Collections.Generic.List<MACVESbasis> HistorieMaterieel {
+            get {
+                return this.historieMaterieelField;
+            }
+            set {
+                this.historieMaterieelField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="historieFormeel")]
+        public MACVESbasis HistorieFormeel {
+            get {
+                return this.historieFormeelField;
+            }
+            set {
+                this.historieFormeelField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="historieFormeelRelatie")]
+        public MACVESbasis HistorieFormeelRelatie {
+            get {
+                return this.historieFormeelRelatieField;
+            }
+            set {
+                this.historieFormeelRelatieField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="entiteittype")]
+        public string Entiteittype {
+            get {
+                return this.entiteittypeField;
+            }
+            set {
+                this.entiteittypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", DataType="nonNegativeInteger", AttributeName="aantalVoorkomens")]
+        public string AantalVoorkomens {
+            get {
+                return this.aantalVoorkomensField;
+            }
+            set {
+                this.aantalVoorkomensField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="aardAantal")]
+        public AardAantal AardAantal {
+            get {
+                return this.aardAantalField;
+            }
+            set {
+                this.aardAantalField = value;
+                this.AardAantalSpecified = true;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool AardAantalSpecified {
+            get {
+                return this.aardAantalFieldSpecified;
+            }
+            set {
+                this.aardAantalFieldSpecified = value;
+            }
+        }
+    }
+}

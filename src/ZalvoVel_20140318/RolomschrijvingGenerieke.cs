@@ -1,0 +1,78 @@
+namespace JalvoZa.ZalvoVel_20140318 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="RolomschrijvingGeneriek-e", Namespace="http://www.egem.nl/StUF/sector/zkn/0310")]
+    public class RolomschrijvingGenerieke {
+        
+        private NoValue noValueField;
+        
+        private bool noValueFieldSpecified;
+        
+        private bool exactField;
+        
+        private bool exactFieldSpecified;
+        
+        private RolomschrijvingGeneriek valueField;
+        
+        public RolomschrijvingGenerieke() {
+            this.exactField = true;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="noValue")]
+        public NoValue NoValue {
+            get {
+                return this.noValueField;
+            }
+            set {
+                this.noValueField = value;
+                this.NoValueSpecified = true;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NoValueSpecified {
+            get {
+                return this.noValueFieldSpecified;
+            }
+            set {
+                this.noValueFieldSpecified = value;
+            }
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(true)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="exact")]
+        public bool Exact {
+            get {
+                return this.exactField;
+            }
+            set {
+                this.exactField = value;
+                this.ExactSpecified = true;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ExactSpecified {
+            get {
+                return this.exactFieldSpecified;
+            }
+            set {
+                this.exactFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public RolomschrijvingGeneriek Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

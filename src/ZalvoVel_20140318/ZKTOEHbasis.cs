@@ -1,0 +1,179 @@
+namespace JalvoZa.ZalvoVel_20140318 {
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ZKTOEHkerngegevens))]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="ZKTOEH-basis", Namespace="http://www.egem.nl/StUF/sector/zkn/0310")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
+    [System.Serializable()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ZKTOEHbasis {
+        
+        private OEHbasis gerelateerdeField;
+        
+        private List<ExtraElementenExtraElement> extraElementenField;
+        
+        private string entiteittypeField;
+        
+        private string sleutelVerzendendField;
+        
+        private string sleutelOntvangendField;
+        
+        private string sleutelGegevensbeheerField;
+        
+        private NoValue noValueField;
+
+        private bool noValueFieldSpecified;
+        
+        private OEHMDWVRAbasisScope scopeField;
+        
+        private bool scopeFieldSpecified;
+        
+        private Verwerkingssoort verwerkingssoortField;
+
+        private bool verwerkingssoortFieldSpecified;
+        
+        public ZKTOEHbasis() {
+            this.entiteittypeField = "ZKTOEH";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, ElementName="gerelateerde")]
+        public OEHbasis Gerelateerde {
+            get {
+                return this.gerelateerdeField;
+            }
+            set {
+                this.gerelateerdeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.egem.nl/StUF/StUF0301", ElementName="extraElementen")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("extraElement")]
+        public List<ExtraElementenExtraElement> ExtraElementen {
+            get {
+                return this.extraElementenField;
+            }
+            set {
+                this.extraElementenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="entiteittype")]
+        public string Entiteittype {
+            get {
+                return this.entiteittypeField;
+            }
+            set {
+                this.entiteittypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="sleutelVerzendend")]
+        public string SleutelVerzendend {
+            get {
+                return this.sleutelVerzendendField;
+            }
+            set {
+                this.sleutelVerzendendField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="sleutelOntvangend")]
+        public string SleutelOntvangend {
+            get {
+                return this.sleutelOntvangendField;
+            }
+            set {
+                this.sleutelOntvangendField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="sleutelGegevensbeheer")]
+        public string SleutelGegevensbeheer {
+            get {
+                return this.sleutelGegevensbeheerField;
+            }
+            set {
+                this.sleutelGegevensbeheerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="noValue")]
+        public NoValue NoValue {
+            get {
+                return this.noValueField;
+            }
+            set {
+                this.noValueField = value;
+                this.NoValueSpecified = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NoValueSpecified {
+            get {
+                return this.noValueFieldSpecified;
+            }
+            set {
+                this.noValueFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="scope")]
+        public OEHMDWVRAbasisScope Scope {
+            get {
+                return this.scopeField;
+            }
+            set {
+                this.scopeField = value;
+                this.ScopeSpecified = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ScopeSpecified {
+            get {
+                return this.scopeFieldSpecified;
+            }
+            set {
+                this.scopeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.egem.nl/StUF/StUF0301", AttributeName="verwerkingssoort")]
+        public Verwerkingssoort Verwerkingssoort {
+            get {
+                return this.verwerkingssoortField;
+            }
+            set {
+                this.verwerkingssoortField = value;
+                this.VerwerkingssoortSpecified = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VerwerkingssoortSpecified {
+            get {
+                return this.verwerkingssoortFieldSpecified;
+            }
+            set {
+                this.verwerkingssoortFieldSpecified = value;
+            }
+        }
+    }
+}
