@@ -8,14 +8,6 @@ namespace JalvoZa.ZalvoVel_20140318 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="ZAKSTT-kerngegevens", Namespace="http://www.egem.nl/StUF/sector/zkn/0310")]
-    public class ZAKSTTkerngegevens : ZAKSTTbasis {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18213")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ZAKEDC-basis", Namespace="http://www.egem.nl/StUF/sector/zkn/0310")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ZAKEDCkerngegevens))]
     public class ZAKEDCbasis {
