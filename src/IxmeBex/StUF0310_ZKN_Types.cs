@@ -86,6 +86,9 @@ namespace JalvoZa.IxmeBex {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="EDC-basis", Namespace="http://www.egem.nl/StUF/sector/zkn/0310")]
     public class EDCbasis {
+        
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="identificatie", IsNullable=true, Order=0)]
+        public DocumentIdentificatiee Identificatie;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34234")]

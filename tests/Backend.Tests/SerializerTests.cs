@@ -34,6 +34,11 @@ namespace Backend.Tests {
         }
         
         [Fact]
+        public void EveryClassOfIxmeBexSerializes() {
+            EveryClassSerializes(typeof(JalvoZa.IxmeBex.DCSbasis).Assembly, "JalvoZa.IxmeBex");
+        }
+        
+        [Fact]
         public void VerstrekDocumentcreatieResultaatDi01SerializesWithTheServiceKnownTypes() {
             Type[] known = typeof(IOntvangResultaat).GetMethod("OntvangDocumentcreatieResultaatDi01")
                 .GetCustomAttributes<ServiceKnownTypeAttribute>().Select(a => a.Type).ToArray();
