@@ -258,7 +258,7 @@ namespace JalvoZa.ZalvoVel_20140318
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("numstatus", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("num.status", IsNullable=true)]
         public StatusNaamgevinge Numstatus {
             get {
                 return this.numstatusField;
@@ -269,7 +269,7 @@ namespace JalvoZa.ZalvoVel_20140318
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("numgeconstateerd", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("num.geconstateerd", IsNullable=true)]
         public Indicatiee Numgeconstateerd {
             get {
                 return this.numgeconstateerdField;
