@@ -332,7 +332,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpgeboorteplaats", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.geboorteplaats", IsNullable=true)]
         public Gemeentenaame Inpgeboorteplaats {
             get {
                 return this.inpgeboorteplaatsField;
@@ -342,7 +342,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpgeboorteLand", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.geboorteLand", IsNullable=true)]
         public Landcodee InpgeboorteLand {
             get {
                 return this.inpgeboorteLandField;
@@ -362,7 +362,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpoverlijdenplaats", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.overlijdenplaats", IsNullable=true)]
         public Gemeentenaame Inpoverlijdenplaats {
             get {
                 return this.inpoverlijdenplaatsField;
@@ -372,7 +372,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpoverlijdenLand", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.overlijdenLand", IsNullable=true)]
         public Landcodee InpoverlijdenLand {
             get {
                 return this.inpoverlijdenLandField;
@@ -382,7 +382,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpverblijftIn", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.verblijftIn", IsNullable=true)]
         public System.Collections.Generic.List<NPSTGObasis> InpverblijftIn {
             get {
                 return this.inpverblijftInField;
@@ -403,7 +403,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpadresHerkomst", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.adresHerkomst", IsNullable=true)]
         public AdresHerkomste InpadresHerkomst {
             get {
                 return this.inpadresHerkomstField;
@@ -413,7 +413,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("sub.correspondentieadres")]
+        [System.Xml.Serialization.XmlElementAttribute("sub.correspondentieAdres")]
         public CorrespondentieAdresGrpbasis SubcorrespondentieAdres {
             get {
                 return this.subcorrespondentieAdresField;
@@ -483,7 +483,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inp.burgerlijkestaat", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.burgerlijkeStaat", IsNullable=true)]
         public BurgerlijkeStaate InpburgerlijkeStaat {
             get {
                 return this.inpburgerlijkeStaatField;
@@ -513,7 +513,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("vbtaanduidingVerblijfstitel", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("vbt.aanduidingVerblijfstitel", IsNullable=true)]
         public Verblijfstitelcodee VbtaanduidingVerblijfstitel {
             get {
                 return this.vbtaanduidingVerblijfstitelField;
@@ -523,7 +523,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingdatumVerkrijgingVerblijfstitel", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.datumVerkrijgingVerblijfstitel", IsNullable=true)]
         public DatumMetIndicator IngdatumVerkrijgingVerblijfstitel {
             get {
                 return this.ingdatumVerkrijgingVerblijfstitelField;
@@ -533,7 +533,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingdatumVerliesVerblijfstitel", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.datumVerliesVerblijfstitel", IsNullable=true)]
         public DatumMetIndicator IngdatumVerliesVerblijfstitel {
             get {
                 return this.ingdatumVerliesVerblijfstitelField;
@@ -543,7 +543,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpdatumVestigingInNederland", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.datumVestigingInNederland", IsNullable=true)]
         public DatumMetIndicator InpdatumVestigingInNederland {
             get {
                 return this.inpdatumVestigingInNederlandField;
@@ -553,7 +553,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpimmigratieLand", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.immigratieLand", IsNullable=true)]
         public Landcodee InpimmigratieLand {
             get {
                 return this.inpimmigratieLandField;
@@ -563,7 +563,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpdatumVertrekUitNederland", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.datumVertrekUitNederland", IsNullable=true)]
         public DatumMetIndicator InpdatumVertrekUitNederland {
             get {
                 return this.inpdatumVertrekUitNederlandField;
@@ -573,7 +573,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpemigratieLand", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.emigratieLand", IsNullable=true)]
         public Landcodee InpemigratieLand {
             get {
                 return this.inpemigratieLandField;
@@ -583,7 +583,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpsignaleringReisdocument", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.signaleringReisdocument", IsNullable=true)]
         public SignaleringGBAe InpsignaleringReisdocument {
             get {
                 return this.inpsignaleringReisdocumentField;
@@ -593,7 +593,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpaanduidingBijzonderNederlanderschap", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.aanduidingBijzonderNederlanderschap", IsNullable=true)]
         public AanduidingBijzonderNederlanderschape InpaanduidingBijzonderNederlanderschap {
             get {
                 return this.inpaanduidingBijzonderNederlanderschapField;
@@ -603,7 +603,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpbuitenlandsReisdocument", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.buitenlandsReisdocument", IsNullable=true)]
         public SignaleringGBAe InpbuitenlandsReisdocument {
             get {
                 return this.inpbuitenlandsReisdocumentField;
@@ -613,7 +613,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingaanduidingEuropeesKiesrecht", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.aanduidingEuropeesKiesrecht", IsNullable=true)]
         public AanduidingEuropeesKiesrechte IngaanduidingEuropeesKiesrecht {
             get {
                 return this.ingaanduidingEuropeesKiesrechtField;
@@ -623,7 +623,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingaanduidingUitgeslotenKiesrecht", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.aanduidingUitgeslotenKiesrecht", IsNullable=true)]
         public AanduidingUitgeslotenKiesrechte IngaanduidingUitgeslotenKiesrecht {
             get {
                 return this.ingaanduidingUitgeslotenKiesrechtField;
@@ -633,7 +633,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingindicatieGezagMinderjarige", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.indicatieGezagMinderjarige", IsNullable=true)]
         public IndicatieGezage IngindicatieGezagMinderjarige {
             get {
                 return this.ingindicatieGezagMinderjarigeField;
@@ -643,7 +643,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingindicatieCurateleRegister", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.indicatieCurateleRegister", IsNullable=true)]
         public IndicatieCuratelee IngindicatieCurateleRegister {
             get {
                 return this.ingindicatieCurateleRegisterField;
@@ -653,7 +653,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpdatumOpschortingBijhouding", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.datumOpschortingBijhouding", IsNullable=true)]
         public DatumMetIndicator InpdatumOpschortingBijhouding {
             get {
                 return this.inpdatumOpschortingBijhoudingField;
@@ -663,7 +663,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpredenOpschortingBijhouding", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.redenOpschortingBijhouding", IsNullable=true)]
         public RedenOpschortingBijhoudinge InpredenOpschortingBijhouding {
             get {
                 return this.inpredenOpschortingBijhoudingField;
@@ -673,7 +673,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpindicatieGeheim", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.indicatieGeheim", IsNullable=true)]
         public IndicatieGeheime InpindicatieGeheim {
             get {
                 return this.inpindicatieGeheimField;
@@ -683,7 +683,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingindicatieBlokkering", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.indicatieBlokkering", IsNullable=true)]
         public Indicatiee IngindicatieBlokkering {
             get {
                 return this.ingindicatieBlokkeringField;
@@ -774,7 +774,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpheeftAlsEchtgenootPartner", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.heeftAlsEchtgenootPartner", IsNullable=true)]
         public System.Collections.Generic.List<NPSNPSHUWbasis> InpheeftAlsEchtgenootPartner {
             get {
                 return this.inpheeftAlsEchtgenootPartnerField;
@@ -784,7 +784,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpheeftAlsKinderen", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.heeftAlsKinderen", IsNullable=true)]
         public System.Collections.Generic.List<NPSNPSKNDbasis> InpheeftAlsKinderen {
             get {
                 return this.inpheeftAlsKinderenField;
@@ -794,7 +794,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpheeftAlsOuders", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.heeftAlsOuders", IsNullable=true)]
         public System.Collections.Generic.List<NPSNPSOUDbasis> InpheeftAlsOuders {
             get {
                 return this.inpheeftAlsOudersField;
@@ -804,7 +804,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("inpheeftAlsNationaliteit", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.heeftAlsNationaliteit", IsNullable=true)]
         public System.Collections.Generic.List<NPSNATbasis> InpheeftAlsNationaliteit {
             get {
                 return this.inpheeftAlsNationaliteitField;
@@ -814,7 +814,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingisHouderVan", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.isHouderVan", IsNullable=true)]
         public System.Collections.Generic.List<NPSRSDHDRbasis> IngisHouderVan {
             get {
                 return this.ingisHouderVanField;
@@ -824,7 +824,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ingisBijgeschrevenOp", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ing.isBijgeschrevenOp", IsNullable=true)]
         public System.Collections.Generic.List<NPSRSDBIJbasis> IngisBijgeschrevenOp {
             get {
                 return this.ingisBijgeschrevenOpField;
@@ -834,7 +834,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("rpsisEigenaarVan", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("rps.isEigenaarVan", IsNullable=true)]
         public System.Collections.Generic.List<NPSMACbasis> RpsisEigenaarVan {
             get {
                 return this.rpsisEigenaarVanField;
