@@ -128,7 +128,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("inn.statutairezetel", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inn.statutaireZetel", IsNullable=true)]
         public StatutaireZetele InnstatutaireZetel {
             get {
                 return this.innstatutaireZetelField;
@@ -150,7 +150,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("inndatumVoortzetting", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inn.datumVoortzetting", IsNullable=true)]
         public DatumMetIndicator InndatumVoortzetting {
             get {
                 return this.inndatumVoortzettingField;
@@ -172,7 +172,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("sub.correspondentieadres")]
+        [System.Xml.Serialization.XmlElementAttribute("sub.correspondentieAdres")]
         public CorrespondentieAdresGrpbasis SubcorrespondentieAdres {
             get {
                 return this.subcorrespondentieAdresField;
@@ -317,7 +317,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("innheeftAlsFunctionaris", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inn.heeftAlsFunctionaris", IsNullable=true)]
         public System.Collections.Generic.List<NNPRPSbasis> InnheeftAlsFunctionaris {
             get {
                 return this.innheeftAlsFunctionarisField;
@@ -328,7 +328,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("rpsisEigenaarVan", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("rps.isEigenaarVan", IsNullable=true)]
         public System.Collections.Generic.List<NNPMACbasis> RpsisEigenaarVan {
             get {
                 return this.rpsisEigenaarVanField;
