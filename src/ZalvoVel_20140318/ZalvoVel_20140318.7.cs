@@ -767,7 +767,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
                 }
             }
             
-            [System.Xml.Serialization.XmlElementAttribute("bstpublicatieTermijn", IsNullable=true)]
+            [System.Xml.Serialization.XmlElementAttribute("bst.publicatieTermijn", IsNullable=true)]
             public Termijne BstpublicatieTermijn {
                 get {
                     return this.bstpublicatieTermijnField;
