@@ -64,7 +64,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlAttributeAttribute("title1", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="title", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
         public string Title1 {
             get {
                 return this.title1Field;
