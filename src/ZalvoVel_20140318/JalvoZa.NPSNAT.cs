@@ -74,7 +74,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("inpredenVerkrijging", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.redenVerkrijging", IsNullable=true)]
         public RedenVerkrijgingVerliesNationaliteite InpredenVerkrijging {
             get {
                 return this.inpredenVerkrijgingField;
@@ -85,7 +85,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("inpdatumVerkrijging", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.datumVerkrijging", IsNullable=true)]
         public DatumMetIndicator InpdatumVerkrijging {
             get {
                 return this.inpdatumVerkrijgingField;
@@ -96,7 +96,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("inpredenVerlies", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.redenVerlies", IsNullable=true)]
         public RedenVerkrijgingVerliesNationaliteite InpredenVerlies {
             get {
                 return this.inpredenVerliesField;
@@ -107,7 +107,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("inpdatumVerlies", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("inp.datumVerlies", IsNullable=true)]
         public DatumMetIndicator InpdatumVerlies {
             get {
                 return this.inpdatumVerliesField;

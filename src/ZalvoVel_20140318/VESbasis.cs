@@ -192,7 +192,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("sub.correspondentieadres")]
+        [System.Xml.Serialization.XmlElementAttribute("sub.correspondentieAdres")]
         public CorrespondentieAdresGrpbasis SubcorrespondentieAdres {
             get {
                 return this.subcorrespondentieAdresField;

@@ -438,7 +438,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("vbosoortWoonobject", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("vbo.soortWoonobject", IsNullable=true)]
         public SoortWoonobjecte VbosoortWoonobject {
             get {
                 return this.vbosoortWoonobjectField;
@@ -448,7 +448,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("gbobouwkundigeBestemming", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("gbo.bouwkundigeBestemming", IsNullable=true)]
         public System.Collections.Generic.List<BouwkundigeBestemminge> GbobouwkundigeBestemming {
             get {
                 return this.gbobouwkundigeBestemmingField;
@@ -468,7 +468,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("gbobrutoInhoud", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("gbo.brutoInhoud", IsNullable=true)]
         public Maateenheid6e GbobrutoInhoud {
             get {
                 return this.gbobrutoInhoudField;
@@ -478,7 +478,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("gbooppervlakte", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("gbo.oppervlakte", IsNullable=true)]
         public Maateenheid6e Gbooppervlakte {
             get {
                 return this.gbooppervlakteField;
@@ -488,7 +488,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("gboinwinningswijzeOppervlakte", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("gbo.inwinningswijzeOppervlakte", IsNullable=true)]
         public InwinningswijzeOppervlaktee GboinwinningswijzeOppervlakte {
             get {
                 return this.gboinwinningswijzeOppervlakteField;
@@ -498,7 +498,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ogobouwjaar", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("ogo.bouwjaar", IsNullable=true)]
         public Jaare Ogobouwjaar {
             get {
                 return this.ogobouwjaarField;
@@ -508,7 +508,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("vbolaagsteBouwlaag", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("vbo.laagsteBouwlaag", IsNullable=true)]
         public Bouwlaage VbolaagsteBouwlaag {
             get {
                 return this.vbolaagsteBouwlaagField;
@@ -518,7 +518,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("vbohoogsteBouwlaag", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("vbo.hoogsteBouwlaag", IsNullable=true)]
         public Bouwlaage VbohoogsteBouwlaag {
             get {
                 return this.vbohoogsteBouwlaagField;
@@ -528,7 +528,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("vbotoegangBouwlaag", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("vbo.toegangBouwlaag", IsNullable=true)]
         public Bouwlaage VbotoegangBouwlaag {
             get {
                 return this.vbotoegangBouwlaagField;
@@ -538,7 +538,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("vboaantalKamers", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("vbo.aantalKamers", IsNullable=true)]
         public Maateenheid2e VboaantalKamers {
             get {
                 return this.vboaantalKamersField;
@@ -548,7 +548,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("vboontsluitingVerdieping", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("vbo.ontsluitingVerdieping", IsNullable=true)]
         public OntsluitingVerdiepinge VboontsluitingVerdieping {
             get {
                 return this.vboontsluitingVerdiepingField;
@@ -558,7 +558,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("aotstatus", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("aot.status", IsNullable=true)]
         public StatusTGOe Aotstatus {
             get {
                 return this.aotstatusField;
@@ -568,7 +568,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("gbostatusVoortgangBouw", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("gbo.statusVoortgangBouw", IsNullable=true)]
         public StatusVoortgangBouwe GbostatusVoortgangBouw {
             get {
                 return this.gbostatusVoortgangBouwField;
@@ -578,7 +578,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("aotgeconstateerd", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("aot.geconstateerd", IsNullable=true)]
         public Indicatiee Aotgeconstateerd {
             get {
                 return this.aotgeconstateerdField;
@@ -689,7 +689,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("vbomaaktDeelUitVan", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("vbo.maaktDeelUitVan", IsNullable=true)]
         public System.Collections.Generic.List<TGOPNDbasis> VbomaaktDeelUitVan {
             get {
                 return this.vbomaaktDeelUitVanField;

@@ -68,7 +68,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
             this.entiteittypeField = "RSD";
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("rdscode", IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("rds.code", IsNullable=true)]
         public ReisdocumentSoortCodee Rdscode {
             get {
                 return this.rdscodeField;
