@@ -1,6 +1,7 @@
 namespace Backend.Tests {
     using System;
     using System.CodeDom.Compiler;
+    using System.IO;
     using System.Linq;
     using System.Reflection;
     using System.ServiceModel;
@@ -49,6 +50,20 @@ namespace Backend.Tests {
             catch (InvalidOperationException e) {
                 Assert.Fail(Describe(e));
             }
+        }
+        
+        [Fact]
+        public void PersonElementsAreReadUnderTheirStufNames() {
+            const string nps = @"<BG:NPSNINING-basis xmlns:BG=""http://www.egem.nl/StUF/sector/bg/0310"">
+  <BG:inp.geboorteplaats>Utrecht</BG:inp.geboorteplaats>
+  <BG:sub.correspondentieAdres><BG:postcode>3511AB</BG:postcode></BG:sub.correspondentieAdres>
+  <BG:inp.burgerlijkeStaat>1</BG:inp.burgerlijkeStaat>
+</BG:NPSNINING-basis>";
+            NPSNININGbasis person = (NPSNININGbasis)new XmlSerializer(typeof(NPSNININGbasis),
+                new XmlRootAttribute("NPSNINING-basis") { Namespace = "http://www.egem.nl/StUF/sector/bg/0310" }).Deserialize(new StringReader(nps));
+            Assert.Equal("Utrecht", person.Inpgeboorteplaats.Value);
+            Assert.Equal("3511AB", person.SubcorrespondentieAdres.Postcode.Value);
+            Assert.Equal(BurgerlijkeStaat.Item1, person.InpburgerlijkeStaat.Value);
         }
     }
 }
