@@ -325,7 +325,7 @@ namespace JalvoZa.IxmeBex
         public Omschrijvinge Sttomschrijving;
 
         [System.Xml.Serialization.XmlElement(ElementName="sta.datumStatusGezet", IsNullable=true, Order=6)]
-        public Volgnummere StadatumStatusGezet;
+        public Tijdstipe StadatumStatusGezet;
 
         [System.Xml.Serialization.XmlElement(ElementName="tijdvakRelatie", Namespace="http://www.egem.nl/StUF/StUF0301", Order=7)]
         public TijdvakRelatie TijdvakRelatie;

@@ -24,7 +24,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         
         private Omschrijvinge sttomschrijvingField;
         
-        private Volgnummere stadatumStatusGezetField;
+        private Tijdstipe stadatumStatusGezetField;
         
         private TijdvakRelatie tijdvakRelatieField;
         
@@ -113,7 +113,7 @@ namespace JalvoZa.ZalvoVel_20140318 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sta.datumStatusGezet", IsNullable=true)]
-        public Volgnummere StadatumStatusGezet {
+        public Tijdstipe StadatumStatusGezet {
             get {
                 return this.stadatumStatusGezetField;
             }
